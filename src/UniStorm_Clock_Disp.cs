@@ -56,8 +56,7 @@ public class UniStorm_Clock_Disp : MonoBehaviour
 			{
                 // Subtracting 12 turns the 24-hour value into the PM hour, so 13 shows as 01 PM
                 // and 23 as 11 PM.
-                int timeDiff = uniStormSystem.hourCounter - 12;
-                ClockText.text = uniStormDisplay_Date + "PM " + timeDiff.ToString("00") + ":" + uniStormSystem.minuteCounter.ToString("00");
+                ClockText.text = uniStormDisplay_Date + "PM " + (uniStormSystem.hourCounter - 12).ToString("00") + ":" + uniStormSystem.minuteCounter.ToString("00");
             }
 		}
 
